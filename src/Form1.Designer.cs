@@ -34,6 +34,10 @@ namespace Reminder_v1._0
             this.richNote = new System.Windows.Forms.RichTextBox();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnOpen = new System.Windows.Forms.Button();
+            this.btnSetNote = new System.Windows.Forms.Button();
+            this.btnClearNote = new System.Windows.Forms.Button();
+            this.lblNoteName = new System.Windows.Forms.Label();
+            this.chkStartup = new System.Windows.Forms.CheckBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
@@ -67,6 +71,32 @@ namespace Reminder_v1._0
             this.btnOpen.Text = "Open";
             this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
             // 
+            // btnSetNote
+            // 
+            this.btnSetNote.Location = new System.Drawing.Point(12, 215);
+            this.btnSetNote.Size = new System.Drawing.Size(120, 23);
+            this.btnSetNote.Text = "Set start-up note";
+            this.btnSetNote.Click += new System.EventHandler(this.btnSetNote_Click);
+            // 
+            // btnClearNote
+            // 
+            this.btnClearNote.Location = new System.Drawing.Point(138, 215);
+            this.btnClearNote.Size = new System.Drawing.Size(120, 23);
+            this.btnClearNote.Text = "Clear start-up note";
+            this.btnClearNote.Click += new System.EventHandler(this.btnClearNote_Click);
+            // 
+            // lblNoteName
+            // 
+            this.lblNoteName.AutoSize = true;
+            this.lblNoteName.Location = new System.Drawing.Point(12, 244);
+            // 
+            // chkStartup
+            // 
+            this.chkStartup.AutoSize = true;
+            this.chkStartup.Location = new System.Drawing.Point(12, 264);
+            this.chkStartup.Text = "Start with Windows";
+            this.chkStartup.CheckedChanged += new System.EventHandler(this.chkStartup_CheckedChanged);
+            // 
             // timer1
             // 
             this.timer1.Enabled = true;
@@ -92,8 +122,13 @@ namespace Reminder_v1._0
             this.Controls.Add(this.richNote);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnOpen);
+            this.Controls.Add(this.btnSetNote);
+            this.Controls.Add(this.btnClearNote);
+            this.Controls.Add(this.lblNoteName);
+            this.Controls.Add(this.chkStartup);
             this.Name = "Form1";
             this.Text = "Reminder v1.0";
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -106,6 +141,10 @@ namespace Reminder_v1._0
         internal System.Windows.Forms.RichTextBox richNote;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnOpen;
+        internal System.Windows.Forms.Button btnSetNote;
+        internal System.Windows.Forms.Button btnClearNote;
+        internal System.Windows.Forms.Label lblNoteName;
+        internal System.Windows.Forms.CheckBox chkStartup;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;

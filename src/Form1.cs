@@ -12,6 +12,21 @@ namespace Reminder_v1._0
             InitializeComponent();
         }
 
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // CheckStartup parses a value that a first start has not written; WarnNoteRead creates
+            // the key and reads the missing value as "".
+            chkStartup.Checked = functions.WarnNoteRead("CheckStartup") != "" && functions.CheckStartup();
+            ShowNoteName();
+            if (Array.IndexOf(Environment.GetCommandLineArgs(), "/autoRun") > 0 && functions.WarnNoteRead("Note") != "")
+                new frmWarn(functions.WarnNoteRead("Note")).Show(this);
+        }
+
+        private void ShowNoteName()
+        {
+            lblNoteName.Text = functions.WarnNoteRead("Note") != "" ? functions.WarnNoteNameRead() : "";
+        }
+
         private void timer1_Tick(object sender, EventArgs e)
         {
             lblDate.Text = functions.GetDateTime("Date");
@@ -28,6 +43,23 @@ namespace Reminder_v1._0
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 richNote.Text = functions.ShowNote(openFileDialog1.FileName);
+        }
+
+        private void btnSetNote_Click(object sender, EventArgs e)
+        {
+            functions.WarnNoteWrite(richNote.Text, functions.GetDateTime("DateAndClock"));
+            ShowNoteName();
+        }
+
+        private void btnClearNote_Click(object sender, EventArgs e)
+        {
+            functions.WarnNoNote();
+            ShowNoteName();
+        }
+
+        private void chkStartup_CheckedChanged(object sender, EventArgs e)
+        {
+            functions.SetStartup(chkStartup.Checked);
         }
     }
 }

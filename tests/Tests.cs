@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using NUnit.Framework;
 
 namespace Reminder_v1._0
@@ -61,6 +62,56 @@ namespace Reminder_v1._0
                 TextAfter(form.lblClock, TextAfter(form.lblClock, ""));
                 Assert.AreEqual(functions.GetDateTime("Date"), form.lblDate.Text);
             }
+        }
+
+        [Test]
+        public void StartupNoteIsSetAndClearedFromForm1()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                form.richNote.Text = "first\nsecond";
+                StartOfSecond();
+                form.btnSetNote.PerformClick();
+                string name = functions.GetDateTime("DateAndClock");
+                Assert.AreEqual(form.richNote.Text, functions.WarnNoteRead("Note"));
+                Assert.AreEqual(name, functions.WarnNoteNameRead());
+                Assert.AreEqual(name, form.lblNoteName.Text);
+                form.btnClearNote.PerformClick();
+                Assert.AreEqual("", functions.WarnNoteRead("Note"));
+                Assert.AreEqual(name, functions.WarnNoteNameRead());
+                Assert.AreEqual("", form.lblNoteName.Text);
+            }
+        }
+
+        [Test]
+        public void StartWithWindowsSetsAndRemovesTheRunValue()
+        {
+            string name = Path.GetFileNameWithoutExtension(Application.ExecutablePath);
+            using (RegistryKey run = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"))
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                form.chkStartup.Checked = true;
+                Assert.IsTrue(functions.CheckStartup());
+                Assert.AreEqual(Application.ExecutablePath + " /autoRun", run.GetValue(name));
+                form.chkStartup.Checked = false;
+                Assert.IsFalse(functions.CheckStartup());
+                Assert.IsNull(run.GetValue(name));
+            }
+        }
+
+        [Test]
+        public void FirstStartOnEmptyRegistryOpensForm1()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\Reminder v1.0", false);
+            Exception thrown = null;
+            ThreadExceptionEventHandler handler = (sender, e) => thrown = e.Exception;
+            Application.ThreadException += handler;
+            using (Form1 form = new Form1())
+                form.Show();
+            Application.ThreadException -= handler;
+            Assert.IsNull(thrown);
         }
     }
 }
