@@ -38,6 +38,10 @@ namespace Reminder_v1._0
             this.btnClearNote = new System.Windows.Forms.Button();
             this.lblNoteName = new System.Windows.Forms.Label();
             this.chkStartup = new System.Windows.Forms.CheckBox();
+            this.dtpWarn = new System.Windows.Forms.DateTimePicker();
+            this.btnSetWarn = new System.Windows.Forms.Button();
+            this.btnDeleteWarn = new System.Windows.Forms.Button();
+            this.lblWarn = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
@@ -97,6 +101,32 @@ namespace Reminder_v1._0
             this.chkStartup.Text = "Start with Windows";
             this.chkStartup.CheckedChanged += new System.EventHandler(this.chkStartup_CheckedChanged);
             // 
+            // dtpWarn
+            // 
+            this.dtpWarn.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+            this.dtpWarn.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpWarn.Location = new System.Drawing.Point(12, 290);
+            this.dtpWarn.Size = new System.Drawing.Size(150, 20);
+            // 
+            // btnSetWarn
+            // 
+            this.btnSetWarn.Location = new System.Drawing.Point(168, 288);
+            this.btnSetWarn.Size = new System.Drawing.Size(100, 23);
+            this.btnSetWarn.Text = "Set warning";
+            this.btnSetWarn.Click += new System.EventHandler(this.btnSetWarn_Click);
+            // 
+            // btnDeleteWarn
+            // 
+            this.btnDeleteWarn.Location = new System.Drawing.Point(274, 288);
+            this.btnDeleteWarn.Size = new System.Drawing.Size(100, 23);
+            this.btnDeleteWarn.Text = "Delete warning";
+            this.btnDeleteWarn.Click += new System.EventHandler(this.btnDeleteWarn_Click);
+            // 
+            // lblWarn
+            // 
+            this.lblWarn.AutoSize = true;
+            this.lblWarn.Location = new System.Drawing.Point(12, 317);
+            // 
             // timer1
             // 
             this.timer1.Enabled = true;
@@ -116,7 +146,7 @@ namespace Reminder_v1._0
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(420, 320);
+            this.ClientSize = new System.Drawing.Size(420, 340);
             this.Controls.Add(this.lblDate);
             this.Controls.Add(this.lblClock);
             this.Controls.Add(this.richNote);
@@ -126,6 +156,10 @@ namespace Reminder_v1._0
             this.Controls.Add(this.btnClearNote);
             this.Controls.Add(this.lblNoteName);
             this.Controls.Add(this.chkStartup);
+            this.Controls.Add(this.dtpWarn);
+            this.Controls.Add(this.btnSetWarn);
+            this.Controls.Add(this.btnDeleteWarn);
+            this.Controls.Add(this.lblWarn);
             this.Name = "Form1";
             this.Text = "Reminder v1.0";
             this.Load += new System.EventHandler(this.Form1_Load);
@@ -145,6 +179,10 @@ namespace Reminder_v1._0
         internal System.Windows.Forms.Button btnClearNote;
         internal System.Windows.Forms.Label lblNoteName;
         internal System.Windows.Forms.CheckBox chkStartup;
+        internal System.Windows.Forms.DateTimePicker dtpWarn;
+        internal System.Windows.Forms.Button btnSetWarn;
+        internal System.Windows.Forms.Button btnDeleteWarn;
+        internal System.Windows.Forms.Label lblWarn;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;

@@ -17,7 +17,12 @@ namespace Reminder_v1._0
             // CheckStartup parses a value that a first start has not written; WarnNoteRead creates
             // the key and reads the missing value as "".
             chkStartup.Checked = functions.WarnNoteRead("CheckStartup") != "" && functions.CheckStartup();
+            // CheckTimedWarnNote, IsWarnTime and WarnTimeParts read TIMEDWARN and TIME, which a first
+            // start has not written; TimedWarn with false writes both as "".
+            if (functions.WarnNoteRead("TIMEDWARN") == "")
+                functions.TimedWarn("", "", "", "", false, "");
             ShowNoteName();
+            ShowWarnTime();
             if (Array.IndexOf(Environment.GetCommandLineArgs(), "/autoRun") > 0 && functions.WarnNoteRead("Note") != "")
                 new frmWarn(functions.WarnNoteRead("Note")).Show(this);
         }
@@ -27,10 +32,24 @@ namespace Reminder_v1._0
             lblNoteName.Text = functions.WarnNoteRead("Note") != "" ? functions.WarnNoteNameRead() : "";
         }
 
+        private void ShowWarnTime()
+        {
+            string[] parts = functions.WarnTimeParts();
+            lblWarn.Text = functions.CheckTimedWarnNote() ? parts[0] + " " + String.Join(":", parts, 1, 3) : "";
+        }
+
         private void timer1_Tick(object sender, EventArgs e)
         {
             lblDate.Text = functions.GetDateTime("Date");
             lblClock.Text = functions.GetDateTime("Clock");
+            if (functions.CheckTimedWarnNote())
+            {
+                // IsWarnTime sets IsWarned for the second it matches, so it is read first: a second
+                // gives one warning.
+                bool warned = functions.CheckIsWarned();
+                if (functions.IsWarnTime() && !warned)
+                    new frmWarn(functions.WarnNoteRead("TIMEDWARN")).Show(this);
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -60,6 +79,20 @@ namespace Reminder_v1._0
         private void chkStartup_CheckedChanged(object sender, EventArgs e)
         {
             functions.SetStartup(chkStartup.Checked);
+        }
+
+        private void btnSetWarn_Click(object sender, EventArgs e)
+        {
+            // IsWarnTime compares hours:mins:seconds with ToLongTimeString of that second.
+            string[] time = dtpWarn.Value.ToLongTimeString().Split(':');
+            functions.TimedWarn(dtpWarn.Value.ToLongDateString(), time[0], time[1], time[2], true, richNote.Text);
+            ShowWarnTime();
+        }
+
+        private void btnDeleteWarn_Click(object sender, EventArgs e)
+        {
+            functions.TimedWarn("", "", "", "", false, "");
+            ShowWarnTime();
         }
     }
 }

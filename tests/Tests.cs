@@ -12,12 +12,13 @@ namespace Reminder_v1._0
     {
         OtherFunctions functions = new OtherFunctions();
 
-        // Waits for the next second to begin, so that what follows does not straddle two.
+        // Lets the forms' Timers tick until the next second begins, so that what follows does
+        // not straddle two.
         static void StartOfSecond()
         {
             int second = DateTime.Now.Second;
             while (DateTime.Now.Second == second)
-                Thread.Sleep(5);
+                Application.DoEvents();
         }
 
         // Lets the form's Timer tick until the label shows another text than before.
@@ -106,12 +107,49 @@ namespace Reminder_v1._0
         {
             Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\Reminder v1.0", false);
             Exception thrown = null;
-            ThreadExceptionEventHandler handler = (sender, e) => thrown = e.Exception;
-            Application.ThreadException += handler;
+            Application.ThreadException += (sender, e) => thrown = e.Exception;
             using (Form1 form = new Form1())
                 form.Show();
-            Application.ThreadException -= handler;
             Assert.IsNull(thrown);
+        }
+
+        [Test]
+        public void TimedWarningMatchesItsSecondUntilDeleted()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                form.richNote.Text = "warn";
+                StartOfSecond();
+                DateTime now = DateTime.Now;
+                form.dtpWarn.Value = now;
+                form.btnSetWarn.PerformClick();
+                string[] time = now.ToLongTimeString().Split(':');
+                Assert.AreEqual(new[] { now.ToLongDateString(), time[0], time[1], time[2] }, functions.WarnTimeParts());
+                Assert.IsTrue(functions.IsWarnTime());
+                Assert.IsTrue(functions.CheckIsWarned());
+                StartOfSecond();
+                Assert.IsFalse(functions.IsWarnTime());
+                Assert.IsFalse(functions.CheckIsWarned());
+                form.btnDeleteWarn.PerformClick();
+                Assert.IsFalse(functions.CheckTimedWarnNote());
+            }
+        }
+
+        [Test]
+        public void TimerOpensOneWarningInItsSecond()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                form.richNote.Text = "warn";
+                StartOfSecond();
+                form.dtpWarn.Value = DateTime.Now;
+                form.btnSetWarn.PerformClick();
+                StartOfSecond();
+                Assert.AreEqual(1, form.OwnedForms.Length);
+                Assert.AreEqual("warn", ((frmWarn)form.OwnedForms[0]).note);
+            }
         }
     }
 }
