@@ -14,13 +14,7 @@ namespace Reminder_v1._0
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // CheckStartup parses a value that a first start has not written; WarnNoteRead creates
-            // the key and reads the missing value as "".
-            chkStartup.Checked = functions.WarnNoteRead("CheckStartup") != "" && functions.CheckStartup();
-            // CheckTimedWarnNote, IsWarnTime and WarnTimeParts read TIMEDWARN and TIME, which a first
-            // start has not written; TimedWarn with false writes both as "".
-            if (functions.WarnNoteRead("TIMEDWARN") == "")
-                functions.TimedWarn("", "", "", "", false, "");
+            chkStartup.Checked = functions.CheckStartup();
             ShowNoteName();
             ShowWarnTime();
             if (Array.IndexOf(Environment.GetCommandLineArgs(), "/autoRun") > 0 && functions.WarnNoteRead("Note") != "")

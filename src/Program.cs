@@ -87,8 +87,8 @@ namespace Reminder_v1._0
 
         public bool CheckStartup()
         {
-            RegistryKey registry = Registry.CurrentUser.OpenSubKey(reminderPath, true);
-            if (Int32.Parse(registry.GetValue("CheckStartup").ToString()) == 1)
+            RegistryKey registry = Registry.CurrentUser.CreateSubKey(reminderPath);
+            if (Int32.Parse(registry.GetValue("CheckStartup", 0).ToString()) == 1)
                 return true;
             else
                 return false;
@@ -116,14 +116,14 @@ namespace Reminder_v1._0
 
         public bool IsWarnTime()
         {
-            RegistryKey registry = Registry.CurrentUser.OpenSubKey(reminderPath, true);
+            RegistryKey registry = Registry.CurrentUser.CreateSubKey(reminderPath);
             // Fires only on an exact match to the second. For example, hours "14", mins "05" and
             // secnds "09" must equal ToLongTimeString "14:05:09", and the date must equal
             // ToLongDateString.
             DateTime NowTime = DateTime.Now;
 
             //Writen
-            String regdata = registry.GetValue("TIME").ToString();
+            String regdata = registry.GetValue("TIME", "").ToString();
             //regdata -> date.hours.mins.seconds
             string[] writen_attrs = regdata.Split('.');
             ///writen_attrs[0] -> date
@@ -175,18 +175,18 @@ namespace Reminder_v1._0
 
         public string[] WarnTimeParts()
         {
-            RegistryKey registry = Registry.CurrentUser.OpenSubKey(reminderPath, true);
-            String time_part = registry.GetValue("TIME").ToString();
+            RegistryKey registry = Registry.CurrentUser.CreateSubKey(reminderPath);
+            String time_part = registry.GetValue("TIME", "").ToString();
             string[] time_parts;
-            // Yields date, hours, mins, seconds; a cleared TIME gives one empty element.
+            // Yields date, hours, mins, seconds; a cleared or unwritten TIME gives one empty element.
             time_parts = time_part.Split('.');
             return time_parts;
         }
 
         public bool CheckTimedWarnNote()
         {
-            RegistryKey registry = Registry.CurrentUser.OpenSubKey(reminderPath, true);
-            if(registry.GetValue("TIMEDWARN").ToString() != "")
+            RegistryKey registry = Registry.CurrentUser.CreateSubKey(reminderPath);
+            if(registry.GetValue("TIMEDWARN", "").ToString() != "")
                 return true;
             return false;
         }

@@ -105,7 +105,13 @@ namespace Reminder_v1._0
         [Test]
         public void FirstStartOnEmptyRegistryOpensForm1()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\Reminder v1.0", false);
+            string key = @"SOFTWARE\Reminder v1.0";
+            Registry.CurrentUser.DeleteSubKeyTree(key, false);
+            Assert.IsFalse(functions.CheckStartup());
+            Registry.CurrentUser.DeleteSubKeyTree(key, false);
+            Assert.IsFalse(functions.CheckTimedWarnNote());
+            Assert.IsFalse(functions.IsWarnTime());
+            Registry.CurrentUser.DeleteSubKeyTree(key, false);
             Exception thrown = null;
             Application.ThreadException += (sender, e) => thrown = e.Exception;
             using (Form1 form = new Form1())
