@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using Microsoft.Win32;
-using System.Security.Permissions;
 
 namespace Reminder_v1._0
 {
@@ -102,7 +101,7 @@ namespace Reminder_v1._0
             {
                 // The value name is the exe name without ".exe", and removal derives the same
                 // name. The command line carries /autoRun.
-                registry_key.SetValue(Path.GetFileName(Application.ExecutablePath).Replace(".exe", ""), Application.ExecutablePath.ToString() + " /autoRun");
+                registry_key.SetValue(Path.GetFileName(Application.ExecutablePath).Replace(".exe", ""), Application.ExecutablePath + " /autoRun");
                 // Mirror of the Run entry, read back by CheckStartup.
                 key.SetValue("CheckStartup", 1);
             }
