@@ -117,7 +117,7 @@ namespace Reminder_v1._0
         {
             RegistryKey registry = Registry.CurrentUser.CreateSubKey(reminderPath);
             // Fires only on an exact match to the second. For example, hours "14", mins "05" and
-            // secnds "09" must equal ToLongTimeString "14:05:09", and the date must equal
+            // seconds "09" must equal ToLongTimeString "14:05:09", and the date must equal
             // ToLongDateString.
             DateTime NowTime = DateTime.Now;
 
@@ -154,7 +154,7 @@ namespace Reminder_v1._0
                 return false;
         }
 
-        public void TimedWarn(string Date , string Hours, string Mins,string secnds, bool WriteOrDelete, string Note)
+        public void TimedWarn(string Date , string Hours, string Mins,string seconds, bool WriteOrDelete, string Note)
         {
             RegistryKey registry = Registry.CurrentUser.OpenSubKey(reminderPath, true);
             if (WriteOrDelete)
@@ -162,7 +162,7 @@ namespace Reminder_v1._0
                 registry.SetValue("TIMEDWARN", Note);
                 // Stored as date.hours.mins.seconds; readers split on '.', so no part may contain
                 // one.
-                registry.SetValue("TIME", Date+"."+Hours+"."+Mins+"."+secnds);
+                registry.SetValue("TIME", Date+"."+Hours+"."+Mins+"."+seconds);
             }
             else
             {
