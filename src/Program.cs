@@ -38,8 +38,7 @@ namespace Reminder_v1._0
         public string ShowNote(string path)
         {
             StreamReader s = new StreamReader(path);
-            string viewText;
-            viewText = s.ReadToEnd();
+            string viewText = s.ReadToEnd();
             s.Close();
             return viewText;
         }
@@ -176,10 +175,8 @@ namespace Reminder_v1._0
         {
             RegistryKey registry = Registry.CurrentUser.CreateSubKey(reminderPath);
             String time_part = registry.GetValue("TIME", "").ToString();
-            string[] time_parts;
             // Yields date, hours, mins, seconds; a cleared or unwritten TIME gives one empty element.
-            time_parts = time_part.Split('.');
-            return time_parts;
+            return time_part.Split('.');
         }
 
         public bool CheckTimedWarnNote()
